@@ -366,5 +366,14 @@ namespace drainscanals
                 A4.Visible = false; A2.Visible = false; A3.Visible = false; A5.Visible = false; A7.Visible = false;
             }
         }
+
+        /// <summary>
+        /// Logout: ends the session and returns to the sign-in page.
+        /// </summary>
+        protected void linkLogout_Click(object sender, EventArgs e)
+        {
+            Session.Abandon();
+            Response.Redirect("frmLogin.aspx");
+        }
     }
 }
