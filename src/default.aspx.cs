@@ -15,266 +15,266 @@ namespace drainscanals
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlForm form1;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl Span1;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.WebControls.Label lblUser;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl Span2;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.WebControls.LinkButton LinkButton2;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl dd91;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl dd1;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A1;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A167;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A14;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A16;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl Li1;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A2;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A3;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A4;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl Li2;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A5;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A7;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl Li3;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A6;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A8;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl Li5;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A11;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A13;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl Li4;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A9;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A10;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A12;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A15;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl Li6;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A17;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A18;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A19;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlGenericControl Li7;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A20;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A21;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlAnchor A22;
 

@@ -14,42 +14,42 @@ namespace drainscanals
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlHead Head1;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.HtmlControls.HtmlForm form1;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.WebControls.TextBox txtUserId;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.WebControls.TextBox txtPassword;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.WebControls.Button btnLogin;
         /// <summary>
         /// Control declaration.
         /// </summary>
         /// <remarks>
-        /// This field is auto-generated and can be moved out of the code behind into the -Part (partial) -class as well.
+        /// This field is auto-generated and can be moved out of the code behind into the partial class as well.
         /// </remarks>
         protected global::System.Web.UI.WebControls.Label lblMsg;
         /// <summary>
